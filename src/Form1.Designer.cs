@@ -1,6 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-using System;
-using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Windows.Forms;
 
